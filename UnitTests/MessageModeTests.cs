@@ -14,4 +14,10 @@ public class MessageModeTests
 		Assert.Contains("<MessageMode>Note</MessageMode>", writer.ToString());
 		Assert.Equal(MessageMode.Note, serializer.Deserialize(new StringReader(writer.ToString())));
 	}
+
+	[Fact]
+	public void AssemblyCarriesItsVersion()
+	{
+		Assert.Equal(System.AssemblyVersionInformation.AssemblyVersion, typeof(MessageMode).Assembly.GetName().Version.ToString());
+	}
 }
